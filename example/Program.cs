@@ -27,7 +27,7 @@ namespace WebApi.Models.Example
             {
                 message_id = message.id, sender_id = message.sender_id, body = message.Body, type = message.type,
                 fk_chat_single_id = message.fk_chat_single_id, status = message.status, created_at = message.created_at,
-                attachment = files.Where(a => a.message_id == message.id).Select(a => new Chat_Attachment_Data { path = a.path, type = a.type }).ToList()
+                attachment = files.Select(a => new Chat_Attachment_Data { path = a.path, type = a.type }).ToList()
             };
             Console.WriteLine(JsonSerializer.Serialize(sent, new JsonSerializerOptions { WriteIndented = true }));
             return 0;
